@@ -181,10 +181,6 @@ namespace ClearCache.My {
 namespace ClearCache.My {
     
     
-    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
     internal sealed partial class MyProject {
         
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Computer")]
@@ -227,27 +223,22 @@ namespace ClearCache.My {
             }
         }
         
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private static global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyProject.MyForms> m_MyFormsObjectProvider = new global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyProject.MyForms>();
         
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private static readonly global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyComputer> m_ComputerObjectProvider = new global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyComputer>();
         
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private static readonly global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyApplication> m_AppObjectProvider = new global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyApplication>();
         
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private static readonly global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User> m_UserObjectProvider = new global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User>();
         
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private static readonly global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyProject.MyWebServices> m_MyWebServicesObjectProvider = new global::ClearCache.My.MyProject.ThreadSafeObjectProvider<global::ClearCache.My.MyProject.MyWebServices>();
