@@ -73,7 +73,7 @@ namespace ClearCache
                 c = CheckBox1.Checked;
                 foreach (var d in Dir)
                 {
-                    Files = Directory.GetFiles(d);
+                    Files = Directory.GetFiles(d, "*", SearchOption.AllDirectories);
                     foreach (var file in Files)
                     {
                         fc = Operators.AddObject(fc, 1);
@@ -81,8 +81,7 @@ namespace ClearCache
                     }
 
                     dc = Operators.AddObject(dc, 1);
-                    // This is a non-recursive delete, so d must be empty by now or it throws.
-                    Directory.Delete(d);
+                    Directory.Delete(d, true);
                 }
             }
 
