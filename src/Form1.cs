@@ -64,13 +64,13 @@ namespace ClearCache
             string[] Dir, Files;
             object fc = 0;
             object dc = 0;
-            bool c = false;
+            bool preserveConfig = false;
             if (Directory.Exists(CachePath))
             {
                 // Only the top-level folders are emptied; files sitting directly in CachePath
                 // stay, except config.xml.
                 Dir = Directory.GetDirectories(CachePath);
-                c = CheckBox1.Checked;
+                preserveConfig = CheckBox1.Checked;
                 foreach (var d in Dir)
                 {
                     Files = Directory.GetFiles(d, "*", SearchOption.AllDirectories);
@@ -85,8 +85,9 @@ namespace ClearCache
                 }
             }
 
-            // c stays false when CachePath is missing, but then config.xml cannot exist either.
-            if (!c && File.Exists(CachePath + "config.xml"))
+            // preserveConfig stays false when CachePath is missing, but then config.xml cannot
+            // exist either.
+            if (!preserveConfig && File.Exists(CachePath + "config.xml"))
             {
                 File.Delete(CachePath + "config.xml");
                 fc = Operators.AddObject(fc, 1);
